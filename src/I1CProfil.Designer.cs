@@ -1,0 +1,194 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Fensterbauer
+{
+    public class I1CProfil : Form
+    {
+        private double H;
+        private double B;
+        private double t;
+        private double I;
+
+        private IContainer components = null;
+        private Label label1;
+        private TextBox textBox1;
+        private Label label2;
+        private TextBox textBox2;
+        private Label label3;
+        private TextBox textBox3;
+        private Label label9;
+        private TextBox textBox9;
+        private Button button1;
+        private Button button2;
+
+        public I1CProfil()
+        {
+            InitializeComponent();
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                H = Convert.ToDouble(this.textBox1.Text.Replace('.', ','));
+                B = Convert.ToDouble(this.textBox2.Text.Replace('.', ','));
+                t = Convert.ToDouble(this.textBox3.Text.Replace('.', ','));
+                if (t > 0 && t < B && 2 * t < H)
+                {
+                    I = (B * Math.Pow(H, 3) - (B - t) * Math.Pow(H - 2 * t, 3)) / 12 / 10000;
+                    I = Math.Round(I, 2);
+                    this.textBox9.Text = Convert.ToString(I);
+                }
+                else
+                {
+                    this.textBox9.Text = "  ";
+                    MessageBox.Show("Bitte prüfen Sie die Eingabe!");
+                }
+            }
+            catch (Exception)
+            {
+                this.textBox9.Text = "  ";
+                MessageBox.Show("Bitte geben Sie in jedes Feld Zahlen ein! \nGegebenenfalls 0 eingeben!");
+            }
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.label1 = new Label();
+            this.textBox1 = new TextBox();
+            this.label2 = new Label();
+            this.textBox2 = new TextBox();
+            this.label3 = new Label();
+            this.textBox3 = new TextBox();
+            this.label9 = new Label();
+            this.textBox9 = new TextBox();
+            this.button1 = new Button();
+            this.button2 = new Button();
+            this.SuspendLayout();
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Font = new Font("Arial", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.label1.Location = new Point(12, 15);
+            this.label1.Name = "label1";
+            this.label1.Text = "Höhe H in mm";
+            // 
+            // textBox1
+            // 
+            this.textBox1.Location = new Point(230, 15);
+            this.textBox1.Name = "textBox1";
+            this.textBox1.Size = new Size(42, 20);
+            this.textBox1.TabIndex = 0;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Font = new Font("Arial", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.label2.Location = new Point(12, 47);
+            this.label2.Name = "label2";
+            this.label2.Text = "Flanschbreite B in mm";
+            // 
+            // textBox2
+            // 
+            this.textBox2.Location = new Point(230, 47);
+            this.textBox2.Name = "textBox2";
+            this.textBox2.Size = new Size(42, 20);
+            this.textBox2.TabIndex = 1;
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Font = new Font("Arial", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.label3.Location = new Point(12, 79);
+            this.label3.Name = "label3";
+            this.label3.Text = "Dicke t in mm";
+            // 
+            // textBox3
+            // 
+            this.textBox3.Location = new Point(230, 79);
+            this.textBox3.Name = "textBox3";
+            this.textBox3.Size = new Size(42, 20);
+            this.textBox3.TabIndex = 2;
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.Font = new Font("Arial", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.label9.Location = new Point(12, 123);
+            this.label9.Name = "label9";
+            this.label9.Text = "Trägheitsmoment I in cm⁴  =";
+            // 
+            // textBox9
+            // 
+            this.textBox9.BackColor = Color.FromArgb(255, 192, 192);
+            this.textBox9.Location = new Point(230, 123);
+            this.textBox9.Name = "textBox9";
+            this.textBox9.ReadOnly = true;
+            this.textBox9.Size = new Size(65, 20);
+            this.textBox9.TabStop = false;
+            // 
+            // button1
+            // 
+            this.button1.Location = new Point(12, 161);
+            this.button1.Name = "button1";
+            this.button1.Size = new Size(119, 29);
+            this.button1.TabIndex = 3;
+            this.button1.Text = "berechne";
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new EventHandler(this.button1_Click);
+            // 
+            // button2
+            // 
+            this.button2.DialogResult = DialogResult.Cancel;
+            this.button2.Location = new Point(191, 161);
+            this.button2.Name = "button2";
+            this.button2.Size = new Size(104, 29);
+            this.button2.TabIndex = 4;
+            this.button2.Text = "Fenster schließen";
+            this.button2.UseVisualStyleBackColor = true;
+            this.button2.Click += new EventHandler(this.button2_Click);
+            // 
+            // I1CProfil
+            // 
+            this.AcceptButton = this.button1;
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.BackColor = SystemColors.Window;
+            this.CancelButton = this.button2;
+            this.ClientSize = new Size(310, 206);
+            this.Controls.AddRange(new Control[] {
+                this.button2,
+                this.button1,
+                this.textBox9,
+                this.label9,
+                this.textBox3,
+                this.label3,
+                this.textBox2,
+                this.label2,
+                this.textBox1,
+                this.label1});
+            this.Name = "I1CProfil";
+            this.Text = "C-Profil";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

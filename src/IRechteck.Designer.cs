@@ -14,8 +14,8 @@ namespace Fensterbauer
         private IContainer components = null;
         private Label label1;
         private TextBox textBox1;
-        private Label label2;
-        private TextBox textBox2;
+        protected Label label2;
+        protected TextBox textBox2;
         private Label label9;
         private TextBox textBox9;
         private Button button1;

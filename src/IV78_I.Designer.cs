@@ -1,7 +1,7 @@
 namespace Fensterbauer
 {
     /// <summary>
-    /// IV 78: gerechnet wie IV 68, mit 78 mm Profiltiefe
+    /// IV 78: wie IV 68, mit 78 mm Profiltiefe
     /// </summary>
     public class IV78_I : IV68_I
     {

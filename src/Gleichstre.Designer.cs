@@ -106,13 +106,13 @@ namespace Fensterbauer
             try
             {
                 L = Convert.ToDouble(this.textBox4.Text.Replace('.', ','));
-                b1 = Convert.ToDouble(this.textBox3.Text);
-                b2 = Convert.ToDouble(this.textBox5.Text);
+                b1 = Convert.ToDouble(this.textBox3.Text.Replace('.', ','));
+                b2 = Convert.ToDouble(this.textBox5.Text.Replace('.', ','));
                 w = Convert.ToDouble(this.textBox6.Text.Replace('.', ','));
                 E = Convert.ToDouble(this.textBox7.Text);
-                f = Convert.ToDouble(this.textBox8.Text);
-                L00 = Convert.ToDouble(this.textBox12.Text);
-                Ivorh = Convert.ToDouble(this.textBox10.Text);
+                f = Convert.ToDouble(this.textBox8.Text.Replace('.', ','));
+                L00 = Convert.ToDouble(this.textBox12.Text.Replace('.', ','));
+                Ivorh = Convert.ToDouble(this.textBox10.Text.Replace('.', ','));
                 Projekt = this.textBox13.Text;
                 if (L > 0 && b1 >= 0 && b2 >= 0 && E > 0 && f > 0 && L00 > 0 && Ivorh > 0)
                 {
@@ -198,12 +198,14 @@ namespace Fensterbauer
             p.StartInfo.FileName = "calc";
             p.StartInfo.WindowStyle = ProcessWindowStyle.Maximized;
             p.Start();
+            p.Dispose();
         }
 
         private void wNachDIN1055ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Windlast b = new Windlast();
             b.ShowDialog();
+            b.Dispose();
         }
 
         private void dateiSchließenToolStripMenuItem_Click(object sender, EventArgs e)
@@ -215,42 +217,49 @@ namespace Fensterbauer
         {
             Windlastzone b = new Windlastzone();
             b.ShowDialog();
+            b.Dispose();
         }
 
         private void rechteckToolStripMenuItem_Click(object sender, EventArgs e)
         {
             IRechteck b = new IRechteck();
             b.ShowDialog();
+            b.Dispose();
         }
 
         private void rechteckrohrToolStripMenuItem_Click(object sender, EventArgs e)
         {
             IRechteckrohr b = new IRechteckrohr();
             b.ShowDialog();
+            b.Dispose();
         }
 
         private void cProfilToolStripMenuItem_Click(object sender, EventArgs e)
         {
             I1CProfil b = new I1CProfil();
             b.ShowDialog();
+            b.Dispose();
         }
 
         private void iV68ToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             IV68_I b = new IV68_I();
             b.ShowDialog();
+            b.Dispose();
         }
 
         private void iV78ToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             IV78_I b = new IV78_I();
             b.ShowDialog();
+            b.Dispose();
         }
 
         private void dateiDruckenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Message b = new Message();
             b.ShowDialog();
+            b.Dispose();
         }
 
         /// <summary>
@@ -350,6 +359,7 @@ namespace Fensterbauer
             textBox15.Text = " ";
             textBox14.Text = " ";
             textBox11.Text = " ";
+            v = vbef = 0;
         }
 
         private void textBox3_TextChanged(object sender, EventArgs e)
@@ -358,6 +368,7 @@ namespace Fensterbauer
             textBox15.Text = " ";
             textBox14.Text = " ";
             textBox9.Text = "  ";
+            v = vbef = 0;
         }
 
         private void textBox5_TextChanged(object sender, EventArgs e)
@@ -366,6 +377,7 @@ namespace Fensterbauer
             textBox15.Text = " ";
             textBox14.Text = " ";
             textBox9.Text = "  ";
+            v = vbef = 0;
         }
 
         private void textBox6_TextChanged(object sender, EventArgs e)
@@ -374,6 +386,7 @@ namespace Fensterbauer
             textBox15.Text = " ";
             textBox14.Text = " ";
             textBox9.Text = "  ";
+            v = vbef = 0;
         }
 
         private void fensterbefestigungToolStripMenuItem_Click(object sender, EventArgs e)
@@ -392,6 +405,7 @@ namespace Fensterbauer
             p.StartInfo.FileName = "calc";
             p.StartInfo.WindowStyle = ProcessWindowStyle.Maximized;
             p.Start();
+            p.Dispose();
         }
 
         private void textBox7_TextChanged(object sender, EventArgs e)
@@ -400,6 +414,7 @@ namespace Fensterbauer
             textBox15.Text = " ";
             textBox14.Text = " ";
             textBox9.Text = "  ";
+            v = vbef = 0;
         }
 
         private void textBox8_TextChanged(object sender, EventArgs e)
@@ -408,6 +423,7 @@ namespace Fensterbauer
             textBox15.Text = " ";
             textBox14.Text = " ";
             textBox9.Text = "  ";
+            v = vbef = 0;
         }
 
         private void textBox12_TextChanged(object sender, EventArgs e)
@@ -416,6 +432,7 @@ namespace Fensterbauer
             textBox15.Text = " ";
             textBox14.Text = " ";
             textBox9.Text = "  ";
+            v = vbef = 0;
         }
 
         private void textBox10_TextChanged(object sender, EventArgs e)
@@ -424,6 +441,7 @@ namespace Fensterbauer
             textBox15.Text = " ";
             textBox14.Text = " ";
             textBox9.Text = "  ";
+            v = vbef = 0;
         }
 
         private void button3_Click(object sender, EventArgs e)

@@ -30,7 +30,7 @@ namespace Fensterbauer.Tests
             Assert.Equal("0,878", Text(g, "textBox15"));
             Assert.Equal("Statik i. O.", Text(g, "textBox11"));
 
-            Fill(g, 10, "5");
+            Fill(g, 10, "5.5");
             Assert.Equal("", Text(g, "textBox9") + Text(g, "textBox14") + Text(g, "textBox15") + Text(g, "textBox11"));
             Click(g, "button1");
             Assert.Equal("!! Statik nicht ausreichend !!", Text(g, "textBox11"));
@@ -209,6 +209,8 @@ namespace Fensterbauer.Tests
                 Click(d, "button1");
                 Assert.Equal("3", Text(d, "textBox2"));
             });
+            Fill(g, 6, "0,7");
+            Dialog(() => Click(g, "fensterbefestigungToolStripMenuItem"), d => Assert.Equal("0", Text(d, "textBox22")));
             g.Close();
         }
 

@@ -67,8 +67,8 @@ namespace Fensterbauer
         private Label label22;
         private Label label23;
         private TextBox textBox9;
-        private ToolStripMenuItem iVorhToolStripMenuItem;
-        private ToolStripMenuItem wNachDIN1055ToolStripMenuItem;
+        private ToolStripMenuItem lastannahmenToolStripMenuItem;
+        private ToolStripMenuItem windlastToolStripMenuItem;
         private ToolStripMenuItem dateiSchließenToolStripMenuItem;
         private ToolStripMenuItem windlastzonenToolStripMenuItem;
         private Label label33;
@@ -201,7 +201,7 @@ namespace Fensterbauer
             p.Dispose();
         }
 
-        private void wNachDIN1055ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void windlastToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Windlast b = new Windlast();
             b.ShowDialog();
@@ -495,8 +495,8 @@ namespace Fensterbauer
             this.dateiToolStripMenuItem = new ToolStripMenuItem();
             this.dateiDruckenToolStripMenuItem = new ToolStripMenuItem();
             this.dateiSchließenToolStripMenuItem = new ToolStripMenuItem();
-            this.iVorhToolStripMenuItem = new ToolStripMenuItem();
-            this.wNachDIN1055ToolStripMenuItem = new ToolStripMenuItem();
+            this.lastannahmenToolStripMenuItem = new ToolStripMenuItem();
+            this.windlastToolStripMenuItem = new ToolStripMenuItem();
             this.windlastzonenToolStripMenuItem = new ToolStripMenuItem();
             this.iVorhBerechnenToolStripMenuItem = new ToolStripMenuItem();
             this.rechteckToolStripMenuItem = new ToolStripMenuItem();
@@ -802,7 +802,7 @@ namespace Fensterbauer
             // 
             this.menuStrip1.Items.AddRange(new ToolStripItem[] {
                 this.dateiToolStripMenuItem,
-                this.iVorhToolStripMenuItem,
+                this.lastannahmenToolStripMenuItem,
                 this.iVorhBerechnenToolStripMenuItem,
                 this.sonstigesToolStripMenuItem});
             this.menuStrip1.Location = new Point(0, 0);
@@ -835,21 +835,21 @@ namespace Fensterbauer
             this.dateiSchließenToolStripMenuItem.Text = "Datei schließen";
             this.dateiSchließenToolStripMenuItem.Click += new EventHandler(this.dateiSchließenToolStripMenuItem_Click);
             // 
-            // iVorhToolStripMenuItem
+            // lastannahmenToolStripMenuItem
             // 
-            this.iVorhToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
-                this.wNachDIN1055ToolStripMenuItem,
+            this.lastannahmenToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
+                this.windlastToolStripMenuItem,
                 this.windlastzonenToolStripMenuItem});
-            this.iVorhToolStripMenuItem.Name = "iVorhToolStripMenuItem";
-            this.iVorhToolStripMenuItem.Size = new Size(97, 20);
-            this.iVorhToolStripMenuItem.Text = "Lastannahmen";
+            this.lastannahmenToolStripMenuItem.Name = "lastannahmenToolStripMenuItem";
+            this.lastannahmenToolStripMenuItem.Size = new Size(97, 20);
+            this.lastannahmenToolStripMenuItem.Text = "Lastannahmen";
             // 
-            // wNachDIN1055ToolStripMenuItem
+            // windlastToolStripMenuItem
             // 
-            this.wNachDIN1055ToolStripMenuItem.Name = "wNachDIN1055ToolStripMenuItem";
-            this.wNachDIN1055ToolStripMenuItem.Size = new Size(239, 22);
-            this.wNachDIN1055ToolStripMenuItem.Text = "Windlast nach DIN EN 1991-1-4";
-            this.wNachDIN1055ToolStripMenuItem.Click += new EventHandler(this.wNachDIN1055ToolStripMenuItem_Click);
+            this.windlastToolStripMenuItem.Name = "windlastToolStripMenuItem";
+            this.windlastToolStripMenuItem.Size = new Size(239, 22);
+            this.windlastToolStripMenuItem.Text = "Windlast nach DIN EN 1991-1-4";
+            this.windlastToolStripMenuItem.Click += new EventHandler(this.windlastToolStripMenuItem_Click);
             // 
             // windlastzonenToolStripMenuItem
             // 

@@ -132,7 +132,7 @@ namespace Fensterbauer.Tests
         public void WindlastMenue_Tabelle_FehlendeKombination_Buchstabe()
         {
             var g = Main();
-            Dialog(() => Click(g, "wNachDIN1055ToolStripMenuItem"), d =>
+            Dialog(() => Click(g, "windlastToolStripMenuItem"), d =>
             {
                 Fill(d, 1, "3", 2, "25", 3, "0,7");
                 Get<ComboBox>(d, "comboBox1").SelectedIndex = 1;

@@ -241,14 +241,14 @@ namespace Fensterbauer
             b.Dispose();
         }
 
-        private void iV68ToolStripMenuItem_Click_1(object sender, EventArgs e)
+        private void iV68ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             IV68_I b = new IV68_I();
             b.ShowDialog();
             b.Dispose();
         }
 
-        private void iV78ToolStripMenuItem_Click_1(object sender, EventArgs e)
+        private void iV78ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             IV78_I b = new IV78_I();
             b.ShowDialog();
@@ -896,14 +896,14 @@ namespace Fensterbauer
             this.iV68ToolStripMenuItem.Name = "iV68ToolStripMenuItem";
             this.iV68ToolStripMenuItem.Size = new Size(180, 22);
             this.iV68ToolStripMenuItem.Text = "IV 68";
-            this.iV68ToolStripMenuItem.Click += new EventHandler(this.iV68ToolStripMenuItem_Click_1);
+            this.iV68ToolStripMenuItem.Click += new EventHandler(this.iV68ToolStripMenuItem_Click);
             // 
             // iV78ToolStripMenuItem
             // 
             this.iV78ToolStripMenuItem.Name = "iV78ToolStripMenuItem";
             this.iV78ToolStripMenuItem.Size = new Size(180, 22);
             this.iV78ToolStripMenuItem.Text = "IV 78";
-            this.iV78ToolStripMenuItem.Click += new EventHandler(this.iV78ToolStripMenuItem_Click_1);
+            this.iV78ToolStripMenuItem.Click += new EventHandler(this.iV78ToolStripMenuItem_Click);
             // 
             // sonstigesToolStripMenuItem
             // 

@@ -334,9 +334,9 @@ namespace Fensterbauer
 
             g.DrawString(in9, Schriftart, Pinsel, 50, 660);
 
-            string error = "Ergebnis: ";
+            string ergebnis = "Ergebnis: ";
 
-            g.DrawString(error, Schriftart2, Pinsel, 50, 700);
+            g.DrawString(ergebnis, Schriftart2, Pinsel, 50, 700);
 
             //ab hier Ergebnisausgabe
 
